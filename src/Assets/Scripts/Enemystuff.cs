@@ -5,6 +5,7 @@ public partial class EnemyAi : MonoBehaviour
     public EnemyAi()
     {
     }
+    private GameObject Ball;
     private void Start()
     {
         Ball = GameObject.Find("Ball");
