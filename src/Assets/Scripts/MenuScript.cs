@@ -7,8 +7,8 @@ public class MenuScript : MonoBehaviour
     }
     private void OnGUI()
     {
-        Rect multiplayerButton = new Rect((float)(Screen.width / 2 - 42), (float)(2 * Screen.height / 3 - 30), 84f, 60f);
-        Rect singleplayerButton = new Rect((float)(Screen.width / 2 - 42), (float)(2 * Screen.height / 4 - 20), 84f, 60f);
+        Rect multiplayerButton = new Rect(Screen.width / 2 - 42, 2 * Screen.height / 3 - 30, 84f, 60f);
+        Rect singleplayerButton = new Rect(Screen.width / 2 - 42, 2 * Screen.height / 4 - 20, 84f, 60f);
         if (GUI.Button(multiplayerButton, "Multiplayer"))
         {
             Application.LoadLevel("pong");
