@@ -12,9 +12,8 @@ public partial class EnemyAi : MonoBehaviour
     }
     private void Update()
     {
-        Vector3 target;
         Vector3 currentPosition = base.transform.position;
-        target = new Vector3(currentPosition.x, Ball.transform.position.y, base.transform.position.z);
+        Vector3 target = new Vector3(currentPosition.x, Ball.transform.position.y, base.transform.position.z);
         base.transform.position = Vector3.Lerp(base.transform.position, target, 0.07f);
     }
 }
